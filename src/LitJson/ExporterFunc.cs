@@ -1,0 +1,8 @@
+namespace LitJson
+{
+	/// <summary>
+	/// The internal form takes an object. The public generic form takes a typed T.
+	/// </summary>
+	internal delegate void ExporterFunc (object obj, JsonWriter writer);
+	public delegate void ExporterFunc<T> (T obj, JsonWriter writer);
+}

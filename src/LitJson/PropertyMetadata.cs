@@ -1,0 +1,15 @@
+using System;
+using System.Reflection;
+
+namespace LitJson
+{
+	/// <summary>
+	/// A struct, so assigning it copies all three fields.
+	/// </summary>
+	internal struct PropertyMetadata
+	{
+		public MemberInfo Info;
+		public bool       IsField;
+		public Type       Type;
+	}
+}
