@@ -4,6 +4,53 @@ using UnityEngine.UI;
 
 public partial class Customization : MonoBehaviour 
 {
+    // Each role's preview, change arrows and "current / total" counter label.
+    public GameObject dummybluepivot;
+    public GameObject dummyblueguard;
+    public GameObject dummyredpivot;
+    public GameObject dummyredguard;
+    public GameObject bluepivotChangeArrows;
+    public GameObject blueguardChangeArrows;
+    public GameObject redpivotChangeArrows;
+    public GameObject redguardChangeArrows;
+    public GameObject bluepivot_Counterform;
+    public GameObject blueguard_Counterform;
+    public GameObject redpivot_Counterform;
+    public GameObject redguard_Counterform;
+    public GameObject customizemainlabel;
+    public GameObject customizemainlabel2;
+    public GameObject customizemainlabel3;
+    public GameObject customizemainlabel4;
+    public GameObject BackgroundBlue;
+    public GameObject BackgroundRed;
+    public GameObject BUYCURRENTFORMbluepivot;
+    public GameObject BUYCURRENTFORMblueguard;
+    public GameObject BUYCURRENTFORMredpivot;
+    public GameObject BUYCURRENTFORMredguard;
+    public GameObject _1playerStartButton;
+    public GameObject _2playersStartButton;
+    // The blue guard preview's five heads; sirablueguard2 shows one of them.
+    public GameObject kafa1_blueguard;
+    public GameObject kafa2_blueguard;
+    public GameObject kafa3_blueguard;
+    public GameObject kafa4_blueguard;
+    public GameObject kafa5_blueguard;
+
+    // Lock tables, one entry a look; formakontrol tests each at the role's "2" key.
+    public bool[] formalarLockStatusBluePivot;
+    public bool[] formalarLockStatusBlueGuard;
+    public bool[] formalarLockStatusRedPivot;
+    public bool[] formalarLockStatusRedGuard;
+    public string currentStartStatus;
+    // The number of looks, shown after " / " on the counters.
+    public int customizeRange;
+
+    // The looks that formakontrol loads from PlayerPrefs.
+    int sira_bluepivot;
+    int sira_blueguard;
+    int sira_redpivot;
+    int sira_redguard;
+
     /// <summary>
     /// Shows the blue pivot's stored option index as a 1-based "current / total" label. Every
     /// branch writes the same text, so the chain acts only as a range check. Stored values 0 to 39
@@ -411,5 +458,61 @@ public partial class Customization : MonoBehaviour
             blueguard_Counterform.GetComponent<UILabel>().text = (PlayerPrefs.GetInt("sira_blueguard2") + 1).ToString() + " / " + customizeRange.ToString(); ;
             kafa5aktif_blueguard();
         }
+    }
+
+    // Each role's look is rebuilt from what formakontrol loaded.
+    void bluepivotStart()
+    {
+        sirabluepivot2();
+    }
+
+    void blueguardStart()
+    {
+        sirablueguard2();
+    }
+
+    void redpivotStart()
+    {
+        redpivot_Counterform.GetComponent<UILabel>().text = (sira_redpivot + 1).ToString() + " / " + customizeRange.ToString();
+    }
+
+    void redguardStart()
+    {
+        redguard_Counterform.GetComponent<UILabel>().text = (sira_redguard + 1).ToString() + " / " + customizeRange.ToString();
+    }
+
+    void kafa1aktif_blueguard()
+    {
+        kafaaktif_blueguard(kafa1_blueguard);
+    }
+
+    void kafa2aktif_blueguard()
+    {
+        kafaaktif_blueguard(kafa2_blueguard);
+    }
+
+    void kafa3aktif_blueguard()
+    {
+        kafaaktif_blueguard(kafa3_blueguard);
+    }
+
+    void kafa4aktif_blueguard()
+    {
+        kafaaktif_blueguard(kafa4_blueguard);
+    }
+
+    void kafa5aktif_blueguard()
+    {
+        kafaaktif_blueguard(kafa5_blueguard);
+    }
+
+    // Shows the given head of the blue guard's preview and hides the other four.
+    void kafaaktif_blueguard(GameObject kafa)
+    {
+        kafa1_blueguard.SetActive(kafa == kafa1_blueguard);
+        kafa2_blueguard.SetActive(kafa == kafa2_blueguard);
+        kafa3_blueguard.SetActive(kafa == kafa3_blueguard);
+        kafa4_blueguard.SetActive(kafa == kafa4_blueguard);
+        kafa5_blueguard.SetActive(kafa == kafa5_blueguard);
     }
 }
