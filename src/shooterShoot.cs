@@ -27,10 +27,10 @@ public class shooterShoot : MonoBehaviour {
         // Only an object named exactly "Top" counts, and coll.rigidbody must exist for AddForce.
         if (coll.gameObject.name == "Top" && canShoot == true)
         {
-            GameObject.Find("effectSource").gameObject.GetComponent<effectController>().PotayaCarpma();
-            GameObject.Find("effectSource").gameObject.GetComponent<effectController>().PotayaCarpma();
-            GameObject.Find("effectSource").gameObject.GetComponent<effectController>().PotayaCarpma();
-            GameObject.Find("effectSource").gameObject.GetComponent<effectController>().PotayaCarpma();
+            GameObject.Find("effectSource").GetComponent<effectController>().PotayaCarpma();
+            GameObject.Find("effectSource").GetComponent<effectController>().PotayaCarpma();
+            GameObject.Find("effectSource").GetComponent<effectController>().PotayaCarpma();
+            GameObject.Find("effectSource").GetComponent<effectController>().PotayaCarpma();
             // Any shooter not named "shooterLeft" pushes to the left, mirroring the x force.
             if(this.gameObject.name == "shooterLeft")
             {
